@@ -130,36 +130,39 @@ public class QuickBookComp
     }
 }
 
-/// <summary>
-/// Class Roles
-/// </summary>
-[Table(Name = "dbo.Roles")]
-public class Roles
+namespace ElleLin.EFClasses
 {
     /// <summary>
-    /// The database identity assigns RoleId. After SubmitChanges inserts a role, AutoSync.OnInsert
-    /// copies the new value back into _RoleId, so any value set beforehand is not the one stored.
+    /// Class Roles
     /// </summary>
-    private int _RoleId;
-    private string _RoleName;
-
-    /// <summary>
-    /// Gets or sets RoleId.
-    /// </summary>
-    [Column(Storage = "_RoleId", IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert)]
-    public int RoleId
+    [Table(Name = "dbo.Roles")]
+    public class Roles
     {
-        get { return _RoleId; }
-        set { _RoleId = value; }
-    }
+        /// <summary>
+        /// The database identity assigns RoleId. After SubmitChanges inserts a role, AutoSync.OnInsert
+        /// copies the new value back into _RoleId, so any value set beforehand is not the one stored.
+        /// </summary>
+        private int _RoleId;
+        private string _RoleName;
 
-    /// <summary>
-    /// Gets or sets RoleName.
-    /// </summary>
-    [Column(Storage = "_RoleName", DbType = "NVarChar(255)")]
-    public string RoleName
-    {
-        get { return _RoleName; }
-        set { _RoleName = value; }
+        /// <summary>
+        /// Gets or sets RoleId.
+        /// </summary>
+        [Column(Storage = "_RoleId", IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert)]
+        public int RoleId
+        {
+            get { return _RoleId; }
+            set { _RoleId = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets RoleName.
+        /// </summary>
+        [Column(Storage = "_RoleName", DbType = "NVarChar(255)")]
+        public string RoleName
+        {
+            get { return _RoleName; }
+            set { _RoleName = value; }
+        }
     }
 }

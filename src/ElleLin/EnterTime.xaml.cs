@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using ElleLin.ClientDataSetTableAdapters;
 using System.Data;
 using System.Windows.Input;
 using System.Net.Mail;

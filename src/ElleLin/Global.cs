@@ -5,7 +5,7 @@ namespace ElleLin
     /// Process-wide session state shared by every window. Values live only as long as the process,
     /// and all members are static, so every form reads and writes the same copy.
     /// </summary>
-    public static class Global
+    public static partial class Global
     {
         /// <summary>
         /// Connection string for the Config database. It sits on the same server as GlobalRALDAREX

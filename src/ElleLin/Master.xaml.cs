@@ -124,7 +124,7 @@ namespace ElleLin
         
         private void btnWeeklyEntry_Click(object sender, RoutedEventArgs e)
         {
-            WeeklyEntry objWeeklyEntry = new WeeklyEntry();
+            Window objWeeklyEntry = new Window { Title = "Weekly Entry", Content = new WeeklyTime() };
             objWeeklyEntry.Show();
         }
 

@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Data.Linq.Mapping;
-using QBPOSXMLRP;
 using Xceed.Wpf.Toolkit;
 
 namespace componentitemlinedetail{

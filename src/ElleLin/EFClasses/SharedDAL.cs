@@ -8,6 +8,7 @@ using System.Windows.Controls;
 using System.Data.Linq;
 using System.Xml.Linq;
 using ElleLin.EFClasses;
+using BeldaZa;
 
 
 namespace ElleLin.EFClasses

@@ -30,7 +30,7 @@ namespace ElleLin.EFClasses
                     dt.Columns.Add("Username", typeof(string));
                     dt.Columns.Add("CalenderLock", typeof(string));
 
-                    foreach(Users objusers in Users)
+                    foreach(var objusers in Users)
                     {
                         DataRow dr = dt.NewRow();
                         dr["UserId"] = objusers.UserID;

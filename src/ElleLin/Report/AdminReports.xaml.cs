@@ -319,7 +319,7 @@ namespace ElleLin.Report
 
                     // The query runs lazily inside the try while iterating, so connection errors
                     // are shown as a message box rather than thrown.
-                    var query = from objclass in db.GetTable<ElleLin._class>()
+                    var query = from objclass in db.GetTable<_class>()
                                 orderby objclass.FullName
                                 select new
                                 {
@@ -380,7 +380,7 @@ namespace ElleLin.Report
                 {
                     DataTable dt = new DataTable();
 
-                    var query = from objcustomer in db.GetTable<ElleLin.customer>()
+                    var query = from objcustomer in db.GetTable<BeldaZa.customer>()
                                 orderby objcustomer.FullName
                                 select new
                                 {
