@@ -99,7 +99,7 @@ namespace ElleLin
             if (Global.GlobalClient == "SOLVERIOClient")
             { linqconn = Global.GlobalSOLVERIO; }
             if (Global.GlobalClient == "RALDAREXClient")
-            { linqconn = Global.GlobalSOLVERIO; }
+            { linqconn = Global.GlobalRALDAREX; }
             using (DataContext db = new DataContext(linqconn))
             {
                 try
@@ -227,12 +227,12 @@ namespace ElleLin
                     int rowseffected = objSharedSQL.SetLeaveApproval(Convert.ToInt32(drv.Row["LeaveId"].ToString().Trim()), "0");
                     if (rowseffected > 0)
                     {
-                        MessageBox.Show("Approved Successfully");
+                        MessageBox.Show("Rejected Successfully");
                         FillLeaveApproval();
                     }
                     else
                     {
-                        MessageBox.Show("Approved Failed");
+                        MessageBox.Show("Rejected Failed");
                     }
                 }
             }

@@ -71,6 +71,7 @@ namespace ElleLin
                      // Master is built so it is already in place when Master starts.
                      this.Hide();
                      Global.GlobalClient = "SOLVERIOClient";
+                     Global.GlobalClientdbConnection = Global.GlobalSOLVERIO;
                      Master mainWindow = new Master();
                      mainWindow.Show();
                  }

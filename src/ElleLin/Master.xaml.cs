@@ -35,6 +35,7 @@ namespace ElleLin
                     btnDailyTimesheet.Visibility = System.Windows.Visibility.Collapsed;
                     MnuInOutDetails.Visibility = System.Windows.Visibility.Collapsed;
                     btnAdminReports.Visibility = System.Windows.Visibility.Collapsed;
+                    btnStaffReport.Visibility = System.Windows.Visibility.Collapsed;
                     lblReport.Visibility = System.Windows.Visibility.Hidden;
                 }               
                 // The check is on GlobalUsername, but the text comes from GlobalFullUsername. If
@@ -65,7 +66,11 @@ namespace ElleLin
             // PermissionNotifierBubbleVisible can show the bubble again.
             SideNotifier.Visibility = System.Windows.Visibility.Hidden;
             PermissionNotifierBubble.Visibility = System.Windows.Visibility.Hidden;
-           
+            PremissionNotification();
+            if (SideNotifierText.Content.ToString() != string.Empty)
+            {
+                SideNotifier.Visibility = System.Windows.Visibility.Visible;
+            }
         }
         public void ActivateContent()
         {
@@ -255,7 +260,7 @@ namespace ElleLin
         {
             MenuDeActivate();
             ActivateContent();
-            MainFrame.Navigate(new Uri("DailyTimesheett\\" + "DailyTimesheetReport.xaml", UriKind.Relative));
+            MainFrame.Navigate(new Uri("DailyTimesheetReport.xaml", UriKind.Relative));
         }
 
         private void MyCalendar_Click(object sender, RoutedEventArgs e)

@@ -27,13 +27,13 @@ namespace ElleLin
         /// </summary>
         public void CurrentWeekDays(DateTime Weekdt, int diff)
         {
-            TimeTrackingGrid.Columns[9].Header = Weekdt.AddDays(diff);
-            TimeTrackingGrid.Columns[10].Header = Weekdt.AddDays((diff + 1));
-            TimeTrackingGrid.Columns[11].Header = Weekdt.AddDays((diff + 2));
-            TimeTrackingGrid.Columns[12].Header = Weekdt.AddDays((diff + 3));
-            TimeTrackingGrid.Columns[13].Header = Weekdt.AddDays((diff + 4));
-            TimeTrackingGrid.Columns[14].Header = Weekdt.AddDays((diff + 5));
-            TimeTrackingGrid.Columns[15].Header = Weekdt.AddDays((diff + 6));
+            TimeTrackingGrid.Columns[8].Header = Weekdt.AddDays(diff);
+            TimeTrackingGrid.Columns[9].Header = Weekdt.AddDays((diff + 1));
+            TimeTrackingGrid.Columns[10].Header = Weekdt.AddDays((diff + 2));
+            TimeTrackingGrid.Columns[11].Header = Weekdt.AddDays((diff + 3));
+            TimeTrackingGrid.Columns[12].Header = Weekdt.AddDays((diff + 4));
+            TimeTrackingGrid.Columns[13].Header = Weekdt.AddDays((diff + 5));
+            TimeTrackingGrid.Columns[14].Header = Weekdt.AddDays((diff + 6));
 
         }
         public void FillEmployee()
@@ -45,7 +45,7 @@ namespace ElleLin
             }
             else if (CombClient.SelectedIndex == 1)
             {
-                Global.GlobalClient = "BUSAClient";
+                Global.GlobalClient = "RALDAREXClient";
             }
 
 
