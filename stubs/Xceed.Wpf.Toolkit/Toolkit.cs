@@ -55,7 +55,7 @@ namespace Xceed.Wpf.Toolkit
     }
 
     /// <summary>
-    /// A text box for a date and time; the typed text becomes Value when the box loses focus, and
+    /// A text box for a date and time; text typed over it becomes Value when the box loses focus, and
     /// ValueChanged is raised whenever Value changes.
     /// </summary>
     public class DateTimePicker : TextBox
@@ -81,7 +81,8 @@ namespace Xceed.Wpf.Toolkit
         {
             base.OnLostFocus(e);
             DateTime typed;
-            Value = DateTime.TryParse(Text, out typed) ? typed : (DateTime?)null;
+            if (Text != (value.HasValue ? value.Value.ToString() : ""))
+                Value = DateTime.TryParse(Text, out typed) ? typed : (DateTime?)null;
         }
     }
 }
