@@ -739,6 +739,7 @@ namespace ElleLin
                                 return;
                             }
                         }
+                        CombClient_SelectionChanged(sender, e);
                         Flagclient = true;
                         dispatcherTimer.Stop();
                         txtDuration.Text = "00:00:00";
@@ -897,7 +898,7 @@ namespace ElleLin
                 }
                 else
                 {
-                    CombClient.Text = "SOLVERIOClient";
+                    CombClient.Text = Global.GlobalEntry == "RALDAREX" ? "RALDAREXClient" : "SOLVERIOClient";
                 }
             }
             catch (Exception ex)
@@ -1087,6 +1088,7 @@ namespace ElleLin
                     CalendarSetting();
                 }
             }
+            dispatcherTimer.Stop();
         }
         private void btnUpdate_Click(object sender, RoutedEventArgs e)
         {
@@ -1139,15 +1141,15 @@ namespace ElleLin
 
                 timetracking objtimetrackingNew = new timetracking();
                 objtimetrackingNew.TxnID = tt.TxnID;
-                objtimetrackingNew.CustomerRef_ListID = CombCustomer.SelectedValue.ToString();
+                objtimetrackingNew.CustomerRef_ListID = CombCustomer.SelectedValue?.ToString();
                 tt.CustomerRef_ListID = objtimetrackingNew.CustomerRef_ListID;
                 objtimetrackingNew.CustomerRef_FullName = CombCustomer.Text;
                 tt.CustomerRef_FullName = objtimetrackingNew.CustomerRef_FullName;
-                objtimetrackingNew.ItemServiceRef_ListID = CombServiceItem.SelectedValue.ToString();
+                objtimetrackingNew.ItemServiceRef_ListID = CombServiceItem.SelectedValue?.ToString();
                 objtimetrackingNew.ItemServiceRef_FullName = CombServiceItem.Text;
                 tt.ItemServiceRef_ListID = objtimetrackingNew.ItemServiceRef_ListID;
                 tt.ItemServiceRef_FullName = objtimetrackingNew.ItemServiceRef_FullName;
-                objtimetrackingNew.ClassRef_ListID = CombClass.SelectedValue.ToString();
+                objtimetrackingNew.ClassRef_ListID = CombClass.SelectedValue?.ToString();
                 objtimetrackingNew.ClassRef_FullName = CombClass.Text;
                 tt.ClassRef_ListID = objtimetrackingNew.ClassRef_ListID;
                 tt.ClassRef_FullName = objtimetrackingNew.ClassRef_FullName;
@@ -1780,6 +1782,7 @@ namespace ElleLin
             {
                 objtimetracking.Notes = ((TextBox)cellNotes).Text;
             }
+            objtimetracking.TimeModified = DateTime.Now.ToString();
             UpdateTimeTrackingGrid(objtimetracking);
         }
         public void UpdateTimeTrackingGrid(timetracking objtimetracking)
@@ -2237,6 +2240,7 @@ namespace ElleLin
                         DataRow[] result = dtTimeTracking.Select("TxnID='" + tt.TxnID + "'");
                         DataRow dr = result[0];
                         dtTimeTracking.Rows[dr.Table.Rows.IndexOf(dr)].Delete();
+                        dtTimeTracking.AcceptChanges();
                         if (dtTimeTracking.Rows.Count > 0)
                         {
                             TimeTrackingGrid.ItemsSource = dtTimeTracking.DefaultView;
@@ -2954,6 +2958,7 @@ namespace ElleLin
         /// </summary>
         private void rbtBillable_Checked(object sender, RoutedEventArgs e)
         {
+            if (CombCriteria == null) return;
             if (Global.GlobalRole == "Client")
             {
                 CombCriteria.SelectedIndex = 0;

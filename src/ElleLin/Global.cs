@@ -8,20 +8,20 @@ namespace ElleLin
     public static partial class Global
     {
         /// <summary>
-        /// Connection string for the Config database. It sits on the same server as GlobalRALDAREX
-        /// but uses a different catalog.
+        /// Connection string for the Config database, read from the "Config" connection string in
+        /// App.config.
         /// </summary>
-        public static string GlobalConfig = "data source=203.0.113.10;initial catalog=Config;user id=DB_USER;password=DB_PASSWORD;";
+        public static string GlobalConfig = System.Configuration.ConfigurationManager.ConnectionStrings["Config"].ConnectionString;
         /// <summary>
-        /// Connection string for the SOLVERIO company book. The SOLVERIO lookup tables below come
-        /// from this book.
+        /// Connection string for the SOLVERIO company book ("QBTESTDBEntitiesMod" in App.config). The
+        /// SOLVERIO lookup tables below come from this book.
         /// </summary>
-        public static string GlobalSOLVERIO = "data source=203.0.113.20;initial catalog=QBCompanyDB;user id=DB_USER;password=DB_PASSWORD;";
+        public static string GlobalSOLVERIO = System.Configuration.ConfigurationManager.ConnectionStrings["QBTESTDBEntitiesMod"].ConnectionString;
         /// <summary>
-        /// Connection string for the RALDAREX company book. The RALDAREX lookup tables below come
-        /// from this book.
+        /// Connection string for the RALDAREX company book ("QBTESTDB_RALDAREXEntitiesMod" in
+        /// App.config). The RALDAREX lookup tables below come from this book.
         /// </summary>
-        public static string GlobalRALDAREX = "data source=203.0.113.10;initial catalog=QBBUSADB;user id=DB_USER;password=DB_PASSWORD;";
+        public static string GlobalRALDAREX = System.Configuration.ConfigurationManager.ConnectionStrings["QBTESTDB_RALDAREXEntitiesMod"].ConnectionString;
 
         // Is Team Added
         private static bool _GlobalIsTeamAdded;

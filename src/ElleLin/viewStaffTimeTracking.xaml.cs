@@ -1166,10 +1166,12 @@ namespace ElleLin
             if (CombClient.SelectedIndex == 0)
             {
                 Global.GlobalClient = "SOLVERIOClient";
+                Global.GlobalClientdbConnection = Global.GlobalSOLVERIO;
             }
             else if (CombClient.SelectedIndex == 1)
             {
                 Global.GlobalClient = "RALDAREXClient";
+                Global.GlobalClientdbConnection = Global.GlobalRALDAREX;
             }
             SharedDAL s = new SharedDAL();
             if (Global.GlobalClient != null)
@@ -1480,9 +1482,12 @@ namespace ElleLin
         {
             if (CombClient.SelectedIndex == 0)
             {
-                // The new-entry page reads GlobalEntry to choose its client. When RALDAREX is
-                // selected, GlobalEntry is left unchanged here.
+                // The new-entry page reads GlobalEntry to choose its client.
                 Global.GlobalEntry = "SOLVERIO";
+            }
+            else if (CombClient.SelectedIndex == 1)
+            {
+                Global.GlobalEntry = "RALDAREX";
             }
             NavigationService objns = NavigationService.GetNavigationService(this);
             EnterTime enter = new EnterTime();
