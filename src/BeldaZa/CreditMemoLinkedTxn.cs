@@ -231,11 +231,11 @@ namespace BeldaZa
         }
 
         /// <summary>
-        /// TxnID is the only key LINQ to SQL knows for this type. Its identity cache and every
-        /// UPDATE or DELETE it generates find a row by TxnID alone. TxnID must therefore be unique
-        /// among the rows read through one tracking DataContext. A second row with the same TxnID
-        /// comes back as the instance already cached from the first row, and its own column values
-        /// are not applied.
+        /// TxnID and LinkedTxnSeqNo together form the key LINQ to SQL knows for this type. Its
+        /// identity cache and every UPDATE or DELETE it generates find a row by that pair. The pair
+        /// must therefore be unique among the rows read through one tracking DataContext. A second
+        /// row with the same pair comes back as the instance already cached from the first row, and
+        /// its own column values are not applied.
         /// </summary>
         [Column(Storage = "_TxnID", DbType = "NVarChar(255)", IsPrimaryKey = true)]
         public string TxnID
@@ -1594,7 +1594,7 @@ namespace BeldaZa
         /// The sequence number is text, so ordering by it inside a query puts "10" before "2".
         /// Convert it to a number after loading to put linked transactions in sequence order.
         /// </summary>
-        [Column(Storage = "_LinkedTxnSeqNo", DbType = "NVarChar(50)")]
+        [Column(Storage = "_LinkedTxnSeqNo", DbType = "NVarChar(50)", IsPrimaryKey = true)]
         public string LinkedTxnSeqNo
         {
             get
@@ -1775,7 +1775,7 @@ namespace BeldaZa
 
         /// <summary>
         /// FQPrimaryKey is not marked IsPrimaryKey. LINQ to SQL treats it as ordinary data, so it
-        /// plays no part in identity or in locating rows for updates; TxnID alone does that.
+        /// plays no part in identity or in locating rows for updates; TxnID and LinkedTxnSeqNo do that.
         /// </summary>
         [Column(Storage = "_FQPrimaryKey", DbType = "NVarChar(255)")]
         public string FQPrimaryKey
