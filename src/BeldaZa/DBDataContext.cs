@@ -73,8 +73,8 @@ namespace BeldaZa
 		}
 		
 		/// <summary>
-		/// TxnID is the only key for this table. Under object tracking, rows with the same TxnID
-		/// come back as one cached instance repeated, not as separate objects.
+		/// TxnID and JournalDebitLineTxnLineID together form the key for this table. Under object
+		/// tracking, each debit line of a transaction comes back as its own object.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string TxnID
@@ -224,7 +224,7 @@ namespace BeldaZa
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_JournalDebitLineTxnLineID", DbType="NVarChar(255)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_JournalDebitLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string JournalDebitLineTxnLineID
 		{
 			get
@@ -1203,9 +1203,8 @@ namespace BeldaZa
 		}
 		
 		/// <summary>
-		/// TxnID is the only key LINQ to SQL knows for this table. With object tracking on, rows
-		/// that share a TxnID resolve to one cached instance, so a query returns that same object
-		/// for each of them, holding the values of the first row read.
+		/// TxnID and IDKEY together form the key LINQ to SQL knows for this table. With object
+		/// tracking on, rows that share a TxnID but differ in IDKEY resolve to separate objects.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="VarChar(255)", IsPrimaryKey=true)]
 		public string TxnID
@@ -1568,7 +1567,7 @@ namespace BeldaZa
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDKEY", DbType="VarChar(255)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDKEY", DbType="VarChar(255)", IsPrimaryKey=true)]
 		public string IDKEY
 		{
 			get
