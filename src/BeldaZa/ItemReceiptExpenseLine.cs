@@ -83,8 +83,8 @@ namespace BeldaZa
 
 		#region Properties
 		/// <summary>
-		/// Only TxnID is marked as key, so LINQ to SQL's identity tracking keys each
-		/// ItemReceiptExpenseLine object on TxnID alone. FQPrimaryKey plays no part in that.
+		/// TxnID and ExpenseLineTxnLineID are marked as key, so LINQ to SQL's identity tracking keys each
+		/// ItemReceiptExpenseLine object on both together. FQPrimaryKey plays no part in that.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string TxnID
@@ -380,10 +380,10 @@ namespace BeldaZa
 		}
 		
 		/// <summary>
-		/// ExpenseLineTxnLineID is not part of the mapped key. Only TxnID identifies the object to
+		/// ExpenseLineTxnLineID is part of the mapped key. Together with TxnID it identifies the object to
 		/// LINQ to SQL.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseLineTxnLineID", DbType="NVarChar(255)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string ExpenseLineTxnLineID
 		{
 			get
