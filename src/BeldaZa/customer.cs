@@ -1438,7 +1438,8 @@ namespace BeldaZa
         {
             get
             {
-                this._JobStatus.Substring(1, (this._JobStatus.Length - 2));
+                if (this._JobStatus != null && this._JobStatus.Length >= 2)
+                    return this._JobStatus.Substring(1, (this._JobStatus.Length - 2));
 
                 return this._JobStatus;
             }
