@@ -744,7 +744,7 @@ namespace BeldaZa
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HoursAvailable", DbType="VarChar(255)", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HoursAvailable", DbType="VarChar(255)")]
 		public string HoursAvailable
 		{
 			get
@@ -859,7 +859,7 @@ namespace BeldaZa
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDKEY", DbType="VarChar(255)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDKEY", DbType="VarChar(255)", IsPrimaryKey=true)]
 		public string IDKEY
 		{
 			get
