@@ -774,8 +774,8 @@ public class CreditCardCreditExpenseLine
     }
 
     /// <summary>
-    /// TxnID is the only column marked as key, so LINQ to SQL uses it alone to identify a row for
-    /// update and delete.
+    /// TxnID and ExpenseLineTxnLineID together form the key, so LINQ to SQL uses both to identify a
+    /// row for update and delete.
     /// </summary>
     [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
     public string TxnID
@@ -1049,7 +1049,7 @@ public class CreditCardCreditExpenseLine
         }
     }
 
-    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseLineTxnLineID", DbType="NVarChar(255)")]
+    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
     public string ExpenseLineTxnLineID
     {
         get
