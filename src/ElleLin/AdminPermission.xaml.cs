@@ -135,7 +135,7 @@ namespace ElleLin
         private void BtnOTAllow_Click(object sender, RoutedEventArgs e)
         {
             object item = OTGrid.SelectedItem;
-            if (OTGrid.Items.Count > 1)
+            if (OTGrid.Items.Count > 0 && item != null)
             {
 
 
@@ -171,7 +171,7 @@ namespace ElleLin
         private void BtnOTReject_Click(object sender, RoutedEventArgs e)
         {
             object item = OTGrid.SelectedItem;
-            if (OTGrid.Items.Count > 1)
+            if (OTGrid.Items.Count > 0 && item != null)
             {
 
 
@@ -195,7 +195,7 @@ namespace ElleLin
         private void btnLeaveAccept_Click(object sender, RoutedEventArgs e)
         {
             object item = LeaveApprovalGrid.SelectedItem;
-            if (LeaveApprovalGrid.Items.Count > 1)
+            if (LeaveApprovalGrid.Items.Count > 0 && item != null)
             {
 
                 System.Data.DataRowView drv = (System.Data.DataRowView)item;
@@ -219,7 +219,7 @@ namespace ElleLin
         private void BtnLeaveReject_Click(object sender, RoutedEventArgs e)
         {
             object item = LeaveApprovalGrid.SelectedItem;
-            if (LeaveApprovalGrid.Items.Count > 1)
+            if (LeaveApprovalGrid.Items.Count > 0 && item != null)
             {
                 System.Data.DataRowView drv = (System.Data.DataRowView)item;
                 if (drv.Row["LeaveId"].ToString() != string.Empty)
@@ -243,28 +243,29 @@ namespace ElleLin
         /// Lists active users with RoleId 2 or 3 who, for the picked date, have no DailyTimesheet
         /// row, no leave spanning the date and no AbsentDetails row. EXCEPT runs left to right,
         /// compares whole rows and returns distinct rows, so a user is removed only when all four
-        /// selected values match. The date is inserted as text in the current culture's format, so
-        /// SQL Server must be able to parse that same text.
+        /// selected values match. The date is inserted as text in the culture-neutral yyyyMMdd
+        /// format, which SQL Server parses the same way under any language setting.
         /// </summary>
         public void FillAbsentDetails()
         {
-            string strsql = "SELECT        Users.UserID, '" + DtpDate.SelectedDate.ToString() + "' AS Date, Users.Username, Users.Fname as Name " + Environment.NewLine +
+            string strDate = DtpDate.SelectedDate.HasValue ? DtpDate.SelectedDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) : string.Empty;
+            string strsql = "SELECT        Users.UserID, '" + strDate + "' AS Date, Users.Username, Users.Fname as Name " + Environment.NewLine +
 "FROM    Config.dbo.Users as Users" + Environment.NewLine +
 "WHERE        (Status = 1) AND (RoleId IN (2, 3)) " + Environment.NewLine +
 "Except" + Environment.NewLine +
-"SELECT        DailyTimesheet.Userid, '" + DtpDate.SelectedDate.ToString() + "' AS Date, Users.Username, Users.Fname as Name" + Environment.NewLine +
+"SELECT        DailyTimesheet.Userid, '" + strDate + "' AS Date, Users.Username, Users.Fname as Name" + Environment.NewLine +
 "FROM            DailyTimesheet INNER JOIN Config.dbo.Users as Users ON DailyTimesheet.Userid = Users.UserID " + Environment.NewLine +
-"WHERE        (CONVERT(date, DailyTimesheet.Date) = '" + DtpDate.SelectedDate.ToString() + "') " + Environment.NewLine +
+"WHERE        (CONVERT(date, DailyTimesheet.Date) = '" + strDate + "') " + Environment.NewLine +
 "Except " + Environment.NewLine +
-"SELECT        LeaveDetails.Userid, '" + DtpDate.SelectedDate.ToString() + "' AS Date, Users.Username, Users.Fname as Name" + Environment.NewLine +
+"SELECT        LeaveDetails.Userid, '" + strDate + "' AS Date, Users.Username, Users.Fname as Name" + Environment.NewLine +
 "FROM            LeaveDetails INNER JOIN " + Environment.NewLine +
 "                         Config.dbo.Users as  Users ON LeaveDetails.Userid = Users.UserID " + Environment.NewLine +
-"WHERE        ('" + DtpDate.SelectedDate.ToString() + "' BETWEEN LeaveDetails.LeaveFrom AND LeaveDetails.LeaveTo) " + Environment.NewLine +
+"WHERE        ('" + strDate + "' BETWEEN LeaveDetails.LeaveFrom AND LeaveDetails.LeaveTo) " + Environment.NewLine +
 "Except" + Environment.NewLine +
 "SELECT        AbsentDetails.Userid, AbsentDetails.Date, Users.Username, Users.Fname as Name " + Environment.NewLine +
 "FROM            AbsentDetails INNER JOIN " + Environment.NewLine +
 "                         Config.dbo.Users as Users ON AbsentDetails.Userid = Users.UserID " + Environment.NewLine +
-"WHERE        (CONVERT(date, AbsentDetails.Date) = '" + DtpDate.SelectedDate.ToString() + "') " + Environment.NewLine +
+"WHERE        (CONVERT(date, AbsentDetails.Date) = '" + strDate + "') " + Environment.NewLine +
 "Order by userid ";
             // Kept so btnUpdateAbsent_Click inserts exactly the users now shown.
             dtAbsent = objSharedSQL.GetAbsent(strsql);
@@ -286,7 +287,7 @@ namespace ElleLin
                 for (int i = 0; i < dtAbsent.Rows.Count; i++)
                 {
                     // The stored Date is the same picker text used in the query above.
-                    sql = sql + "Insert into AbsentDetails (Userid,Date) values (" + dtAbsent.Rows[i]["Userid"].ToString() + ",'" + DtpDate.SelectedDate.ToString() + "')" + Environment.NewLine;
+                    sql = sql + "Insert into AbsentDetails (Userid,Date) values (" + dtAbsent.Rows[i]["Userid"].ToString() + ",'" + (DtpDate.SelectedDate.HasValue ? DtpDate.SelectedDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) : string.Empty) + "')" + Environment.NewLine;
                 }
                 int recorfSaved = objSharedSQL.DMLSKB(sql);
                 if (recorfSaved > 0)
