@@ -133,9 +133,9 @@ namespace ElleLin
 		}
 		
 		/// <summary>
-		/// TxnID is the only column marked as key, so a tracking DataContext treats rows with equal
-		/// TxnID as one object, and updates and deletes find the row by TxnID alone. Changing TxnID
-		/// on a tracked object is not allowed by LINQ to SQL.
+		/// TxnID and ExpenseLineTxnLineID together form the key, so a tracking DataContext treats
+		/// rows with equal TxnID and ExpenseLineTxnLineID as one object, and updates and deletes find
+		/// the row by both. Changing TxnID on a tracked object is not allowed by LINQ to SQL.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string TxnID
@@ -632,7 +632,7 @@ namespace ElleLin
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseLineTxnLineID", DbType="NVarChar(255)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string ExpenseLineTxnLineID
 		{
 			get
