@@ -171,10 +171,11 @@ namespace ElleLin
         #region public properties
 
         /// <summary>
-        /// TxnID is the only key column. A DataContext uses it to track identity, returning the
-        /// already cached instance for any later row with the same TxnID, and to build the WHERE
-        /// clause of updates and deletes. It must be set before insert, since a key column cannot
-        /// hold NULL, and it must not change on an attached instance, which LINQ to SQL rejects.
+        /// TxnID, ItemGroupLineTxnLineID and ItemLineTxnLineID together form the key. A DataContext
+        /// uses them to track identity, returning the already cached instance for any later row
+        /// with the same key values, and to build the WHERE clause of updates and deletes. TxnID
+        /// must be set before insert, and key values must not change on an attached instance,
+        /// which LINQ to SQL rejects.
         /// </summary>
         [Column(Storage="_TxnID", DbType="NVarChar(255)",IsPrimaryKey=true)]
         public string TxnID
@@ -683,10 +684,10 @@ namespace ElleLin
         }
 
         /// <summary>
-        /// Line IDs are plain columns, not part of the key, so LINQ to SQL does not use them to
-        /// tell rows apart.
+        /// Line IDs are part of the key together with TxnID, so LINQ to SQL uses them to tell the
+        /// lines of one bill apart.
         /// </summary>
-        [Column(Storage="_ItemGroupLineTxnLineID", DbType="NVarChar(255)")]
+        [Column(Storage="_ItemGroupLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
         public string ItemGroupLineTxnLineID
         {
             get
@@ -840,10 +841,10 @@ namespace ElleLin
         #region -- Itmem Line Elements --
 
         /// <summary>
-        /// Like ItemGroupLineTxnLineID, this is not a key column. Two rows differing only here are
-        /// still one entity to a DataContext if their TxnID matches.
+        /// Like ItemGroupLineTxnLineID, this is a key column. Two rows differing only here are
+        /// separate entities to a DataContext even if their TxnID matches.
         /// </summary>
-        [Column(Storage="_ItemLineTxnLineID", DbType="NVarChar(255)")]
+        [Column(Storage="_ItemLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
         public string ItemLineTxnLineID
         {
             get
@@ -1427,7 +1428,8 @@ namespace ElleLin
 
         
         /// <summary>
-        /// This column is not marked IsPrimaryKey; TxnID alone is the key in this mapping.
+        /// This column is not marked IsPrimaryKey; TxnID and the two line ID columns form the key
+        /// in this mapping.
         /// </summary>
         [Column(Storage="_FQPrimaryKey", DbType="NVarChar(255)")]
         public string FQPrimaryKey
