@@ -118,9 +118,9 @@ namespace ElleLin
 		}
 		
 		/// <summary>
-		/// TxnID is the only mapped key. The DataContext hands back one cached object per TxnID, so
-		/// rows sharing a TxnID come back as that same object. Updates and deletes locate the row
-		/// by this value alone.
+		/// TxnID and FQPrimaryKey together form the mapped key. The DataContext hands back one
+		/// cached object per pair, so rows sharing a TxnID stay separate objects. Updates and
+		/// deletes locate the row by both values.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string TxnID
@@ -781,9 +781,9 @@ namespace ElleLin
 		}
 		
 		/// <summary>
-		/// Despite its name, this column is not the mapped key; identity rests on TxnID only.
+		/// This column is part of the mapped key; identity rests on TxnID and FQPrimaryKey together.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FQPrimaryKey", DbType="NVarChar(255)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FQPrimaryKey", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string FQPrimaryKey
 		{
 			get
