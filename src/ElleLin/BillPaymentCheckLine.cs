@@ -138,9 +138,9 @@ namespace ElleLin
 		}
 		
 		/// <summary>
-		/// TxnID is the only key member. Within one DataContext, the identity cache resolves rows
-		/// that share a TxnID to the same instance, and updates and deletes locate the row by TxnID
-		/// alone.
+		/// TxnID and AppliedToTxnSeqNo together form the key. Within one DataContext, the identity
+		/// cache resolves rows that share both values to the same instance, and updates and deletes
+		/// locate the row by both.
 		/// </summary>
 		[Column(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string TxnID
@@ -794,7 +794,7 @@ namespace ElleLin
 		/// The sequence number is text, so ordering by it is lexical. For example, "10" sorts
 		/// before "9".
 		/// </summary>
-		[Column(Storage="_AppliedToTxnSeqNo", DbType="NVarChar(255)")]
+		[Column(Storage="_AppliedToTxnSeqNo", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string AppliedToTxnSeqNo
 		{
 			get
