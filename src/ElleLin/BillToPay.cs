@@ -69,8 +69,8 @@ namespace ElleLin
 		}
 		
 		/// <summary>
-		/// LINQ to SQL uses this column alone as the row identity for change tracking, updates and
-		/// deletes.
+		/// LINQ to SQL uses this column together with FQPrimaryKey as the row identity for change
+		/// tracking, updates and deletes.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayeeEntityRefListID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string PayeeEntityRefListID
@@ -479,10 +479,10 @@ namespace ElleLin
 		}
 		
 		/// <summary>
-		/// This column is not marked IsPrimaryKey, so it takes no part in row identity or in the
-		/// WHERE clause of updates.
+		/// This column is marked IsPrimaryKey, so together with PayeeEntityRefListID it forms the
+		/// row identity and the WHERE clause of updates.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FQPrimaryKey", DbType="Float")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FQPrimaryKey", DbType="Float", IsPrimaryKey=true)]
 		public System.Nullable<double> FQPrimaryKey
 		{
 			get
