@@ -84,8 +84,8 @@ namespace ElleLin
 		}
 		
 		/// <summary>
-		/// This is the only member marked IsPrimaryKey. The DataContext identity cache and the
-		/// generated UPDATE and DELETE statements match rows on this value alone.
+		/// This and ComponentItemLineSeqNo together form the key. The DataContext identity cache and the
+		/// generated UPDATE and DELETE statements match rows on both values.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string TxnID
@@ -461,7 +461,7 @@ namespace ElleLin
 		/// Ordering component lines by this column is lexical. Lines numbered 1, 2 and 10 come back
 		/// as 1, 10, 2 unless the values are parsed first.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ComponentItemLineSeqNo", DbType="NVarChar(255)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ComponentItemLineSeqNo", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string ComponentItemLineSeqNo
 		{
 			get
@@ -590,8 +590,8 @@ namespace ElleLin
 		}
 		
 		/// <summary>
-		/// LINQ to SQL does not treat this as a key despite its name. Only TxnID carries
-		/// IsPrimaryKey, so this column plays no part in identity tracking.
+		/// LINQ to SQL does not treat this as a key despite its name. Only TxnID and
+		/// ComponentItemLineSeqNo carry IsPrimaryKey, so this column plays no part in identity tracking.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FQPrimaryKey", DbType="NVarChar(255)")]
 		public string FQPrimaryKey
