@@ -155,9 +155,9 @@ namespace ElleLin
 		}
 
 		/// <summary>
-		/// TxnID is the only member marked IsPrimaryKey, so LINQ to SQL keys identity tracking,
-		/// updates and deletes on this value alone. Within one DataContext, rows that share a TxnID
-		/// resolve to the same tracked object. Changing TxnID on an object the context already
+		/// TxnID and ExpenseLineTxnLineID are the members marked IsPrimaryKey, so LINQ to SQL keys
+		/// identity tracking, updates and deletes on the pair. Within one DataContext, rows that
+		/// share both values resolve to the same tracked object. Changing TxnID on an object the context already
 		/// tracks makes SubmitChanges throw, so it must be set before Attach or InsertOnSubmit and
 		/// left alone afterwards.
 		/// </summary>
@@ -900,7 +900,7 @@ namespace ElleLin
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseLineTxnLineID", DbType="NVarChar(255)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string ExpenseLineTxnLineID
 		{
 			get
