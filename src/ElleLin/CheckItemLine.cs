@@ -209,10 +209,10 @@ namespace ElleLin
 		}
 		
 		/// <summary>
-		/// Only this column carries IsPrimaryKey. Within one DataContext, the identity cache and
-		/// any generated UPDATE or DELETE find a row by TxnID alone. Two result rows with equal
-		/// TxnID come back as the same object instance, holding the values of whichever was
-		/// materialized first.
+		/// This column and ItemLineTxnLineID carry IsPrimaryKey. Within one DataContext, the identity
+		/// cache and any generated UPDATE or DELETE find a row by TxnID and ItemLineTxnLineID
+		/// together. Two result rows equal in both come back as the same object instance, holding
+		/// the values of whichever was materialized first.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string TxnID
@@ -1138,7 +1138,7 @@ namespace ElleLin
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemLineTxnLineID", DbType="NVarChar(255)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 		public string ItemLineTxnLineID
 		{
 			get
@@ -1696,7 +1696,8 @@ namespace ElleLin
 		
 		/// <summary>
 		/// Despite its name, this column is not marked IsPrimaryKey. LINQ to SQL treats it as an
-		/// ordinary column, and object identity and generated updates go by TxnID only.
+		/// ordinary column, and object identity and generated updates go by TxnID and
+		/// ItemLineTxnLineID only.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FQPrimaryKey", DbType="NVarChar(255)")]
 		public string FQPrimaryKey
