@@ -89,8 +89,8 @@ namespace ElleLin
 
         private void DtpDate_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
         {
-            // SelectedDate is nullable; clearing the picker makes .Value throw here.
-            lblDtpDate.Content = DtpDate.SelectedDate.Value.ToString("MM/dd/yyyy");
+            // SelectedDate is nullable; clearing the picker empties the label.
+            lblDtpDate.Content = DtpDate.SelectedDate.HasValue ? DtpDate.SelectedDate.Value.ToString("MM/dd/yyyy") : string.Empty;
         }
 
         public void GenerateCalender()
