@@ -20,8 +20,8 @@ namespace ElleLin
             // column names from GetUsers.
             CombUser.DisplayMemberPath = dt.Columns["Username"].ToString();
             CombUser.SelectedValuePath = dt.Columns["UserId"].ToString();
-            // Index 0 counts as "all users": the queries send NULL for @UserId when SelectedIndex
-            // is 0.
+            // Index 0 counts as "all users" for admins: the queries send NULL for @UserId when
+            // SelectedIndex is 0 and the role is Admin.
             CombUser.SelectedIndex = 0;
             dtpFrom.SelectedDate = DateTime.Today;
             dtpTo.SelectedDate = DateTime.Today;
@@ -61,8 +61,8 @@ namespace ElleLin
 
         public void SetEmployee()
         {
-            // Non-admins are fixed to their own name; if that name is the first row, SelectedIndex
-            // is 0 and the query sends NULL for @UserId.
+            // Non-admins are fixed to their own name; the queries always send their id for @UserId,
+            // even when that name is the first row.
             if (Global.GlobalRole != "Admin")
             {
                 CombUser.Text = Global.GlobalUsername;
@@ -126,8 +126,9 @@ namespace ElleLin
             cmd.CommandType = System.Data.CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@FromDate", dtpFrom.SelectedDate);
             cmd.Parameters.AddWithValue("@ToDate", dtpTo.SelectedDate);
-            // Index 0 means no user filter; any later index sends that user's id.
-            if (CombUser.SelectedIndex > 0)
+            // Index 0 means no user filter for admins; any later index, or any non-admin, sends
+            // that user's id.
+            if (CombUser.SelectedIndex > 0 || Global.GlobalRole != "Admin")
             {
                 cmd.Parameters.AddWithValue("@UserId", CombUser.SelectedValue);
             }
@@ -194,7 +195,7 @@ namespace ElleLin
             cmd.CommandType = System.Data.CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@DateFrom", dtpFrom.SelectedDate);
             cmd.Parameters.AddWithValue("@DateTo", dtpTo.SelectedDate);
-            if (CombUser.SelectedIndex > 0)
+            if (CombUser.SelectedIndex > 0 || Global.GlobalRole != "Admin")
             {
                 cmd.Parameters.AddWithValue("@UserId", CombUser.SelectedValue);
             }
