@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data;
 using System.Data.Linq;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows;
 using ElleLin.EFClasses;
 
@@ -94,7 +95,7 @@ namespace ElleLin.EFClasses
                 SqlConnection sqlcon = new SqlConnection(Global.GlobalSOLVERIO);
                 string Query = "SELECT DailyTimesheet.Date, DailyTimesheet.CheckIn, DailyTimesheet.CheckOut, DailyTimesheet.ShiftID, WorkingDetails.OT,DailyTimesheet.DTID,WorkingDetails.WDID,WorkingDetails.OTReason " +
                     " FROM DailyTimesheet LEFT OUTER JOIN WorkingDetails ON DailyTimesheet.WDID = WorkingDetails.WDID " +
-                    " Where DailyTimesheet.Userid=" + UserId.ToString() + " and convert(varchar(10), cast(DailyTimesheet.[Date] as date), 101)=convert(varchar(10), cast('"+EntryDate.ToString()+"' as date), 101)";
+                    " Where DailyTimesheet.Userid=" + UserId.ToString() + " and convert(varchar(10), cast(DailyTimesheet.[Date] as date), 101)=convert(varchar(10), cast('"+EntryDate.ToString("yyyyMMdd", CultureInfo.InvariantCulture)+"' as date), 101)";
                
                 SqlDataAdapter sqladap = new SqlDataAdapter(Query, sqlcon);
                 sqladap.Fill(dt);
@@ -106,7 +107,7 @@ namespace ElleLin.EFClasses
                         EntryDate = EntryDate.AddHours(-8.0);
                         Query = "SELECT DailyTimesheet.Date, DailyTimesheet.CheckIn, DailyTimesheet.CheckOut, DailyTimesheet.ShiftID, WorkingDetails.OT,DailyTimesheet.DTID,WorkingDetails.WDID,WorkingDetails.OTReason " +
                     " FROM DailyTimesheet LEFT OUTER JOIN WorkingDetails ON DailyTimesheet.WDID = WorkingDetails.WDID " +
-                    " Where DailyTimesheet.Userid=" + UserId.ToString() + " and convert(varchar(10), cast(DailyTimesheet.[Date] as date), 101)=convert(varchar(10), cast('" + EntryDate.ToString() + "' as date), 101)";
+                    " Where DailyTimesheet.Userid=" + UserId.ToString() + " and convert(varchar(10), cast(DailyTimesheet.[Date] as date), 101)=convert(varchar(10), cast('" + EntryDate.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' as date), 101)";
 
                         SqlDataAdapter sqladtRefresh = new SqlDataAdapter(Query, sqlcon);
                         sqladtRefresh.Fill(dt);
@@ -297,6 +298,7 @@ namespace ElleLin.EFClasses
             {
                 sqlcon.Open();
                 Count = sqlcmd.ExecuteNonQuery();
+                sqlcon.Close();
             }
             catch (Exception ex)
             {
@@ -450,9 +452,9 @@ namespace ElleLin.EFClasses
             string Query = "select Fname from Config.dbo.Users as users ";
             Query= Query + " where userid not in ";
             Query = Query + " ( ";
-            Query = Query + " select userid from DailyTimesheet where CONVERT(DATE,DailyTimesheet.CheckIn)='" + datet.ToString() + "' ";
+            Query = Query + " select userid from DailyTimesheet where CONVERT(DATE,DailyTimesheet.CheckIn)='" + datet.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' ";
             Query=Query + " UNION ";
-            Query = Query + " select userid from LeaveDetails where '" + datet.ToString() + "' between LeaveFrom and LeaveTo ";
+            Query = Query + " select userid from LeaveDetails where '" + datet.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' between LeaveFrom and LeaveTo ";
             Query=Query + " and LeaveApproval=1 and Userid IS NOT NULL )";
             Query=Query + " and users.RoleId in (2,3) and users.status=1 Order by Fname";
             SqlDataAdapter sqladap = new SqlDataAdapter(Query, sqlcon);
@@ -475,9 +477,9 @@ namespace ElleLin.EFClasses
             string Query = "select '" + datet.ToShortDateString() + "' as Date, Fname from users ";
             Query = Query + " where userid not in ";
             Query = Query + " ( ";
-            Query = Query + " select userid from DailyTimesheet where CONVERT(DATE,DailyTimesheet.CheckIn)='" + datet.ToString() + "' ";
+            Query = Query + " select userid from DailyTimesheet where CONVERT(DATE,DailyTimesheet.CheckIn)='" + datet.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' ";
             Query = Query + " UNION ";
-            Query = Query + " select userid from LeaveDetails where '" + datet.ToString() + "' between LeaveFrom and LeaveTo ";
+            Query = Query + " select userid from LeaveDetails where '" + datet.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' between LeaveFrom and LeaveTo ";
             Query = Query + " and LeaveApproval=1 and Userid IS NOT NULL )";
             Query = Query + " and users.RoleId in (2,3) and users.status=1 Order by Fname";
             SqlDataAdapter sqladap = new SqlDataAdapter(Query, sqlcon);
@@ -499,7 +501,7 @@ namespace ElleLin.EFClasses
             SqlConnection sqlcon = new SqlConnection(Global.GlobalConfig);
             try
             {
-                SqlDataAdapter sqladap = new SqlDataAdapter("SELECT COUNT(*) from DailyTimeSheet where Convert(date,[Date])='" + LeaveDate.ToString() + "' and UserId in (select userid from users where Fname=@Fname)", sqlcon);
+                SqlDataAdapter sqladap = new SqlDataAdapter("SELECT COUNT(*) from DailyTimeSheet where Convert(date,[Date])='" + LeaveDate.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and UserId in (select userid from users where Fname=@Fname)", sqlcon);
                 sqladap.SelectCommand.Parameters.AddWithValue("@Fname", (object)Fname ?? string.Empty);
                 sqladap.Fill(dt);
 
@@ -541,7 +543,7 @@ namespace ElleLin.EFClasses
         {
             DataTable dt = new DataTable();
             SqlConnection sqlcon = new SqlConnection(Global.GlobalSOLVERIO);
-            string Query = "SELECT LeaveID,LeaveFrom, LeaveTo, LeaveReason from LeaveDetails Where UserId=" + Global.GlobalUserId.ToString() + " and LeaveFrom='" + LeaveFrom.ToString() + "' and LeaveApproval IS NULL";
+            string Query = "SELECT LeaveID,LeaveFrom, LeaveTo, LeaveReason from LeaveDetails Where UserId=" + Global.GlobalUserId.ToString() + " and LeaveFrom='" + LeaveFrom.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and LeaveApproval IS NULL";
 
             SqlDataAdapter sqladap = new SqlDataAdapter(Query, sqlcon);
             sqladap.Fill(dt);
