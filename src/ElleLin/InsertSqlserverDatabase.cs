@@ -33,7 +33,7 @@ namespace ElleLin
         static string Path;
         SqlTableDescription qbtable = new SqlTableDescription();
         /// <summary>
-        /// Holds the one long-lived context. The other methods each create and drop their own
+        /// Holds the one long-lived context. The methods each create and drop their own
         /// context.
         /// </summary>
         SqlConnectionInsert idb = null;
@@ -43,8 +43,7 @@ namespace ElleLin
             // assigned before idb is created below, and each new instance of this class assigns it
             // again from databaseInfo.
             SqlConnectionInsert.LoginString = "database= " + databaseInfo.DBName + " ;server= " + databaseInfo.SQLName + ";Persist Security Info=True;User Id=" + databaseInfo.UID + ";Password=" + databaseInfo.PASSWD + ";";
-            // This instance context is used only by InsertBill. Bills inserted through it stay
-            // tracked by it for as long as this object lives.
+            // This instance context lives as long as this object does.
             idb = new SqlConnectionInsert();
         }
 
@@ -113,9 +112,9 @@ namespace ElleLin
         //To Insert Bill Detail
         public void InsertBill(bill bill)
         {
-            // Uses the shared idb instead of a fresh context. If SubmitChanges throws here, the
-            // bill stays pending in idb, and the next InsertBill call submits it again together
-            // with the new one.
+            // This local idb hides the instance field of the same name, so each bill goes
+            // through its own context and a failed bill is not left pending for later calls.
+            SqlConnectionInsert idb = new SqlConnectionInsert();
             idb.bill.InsertOnSubmit(bill);
             idb.SubmitChanges();
         }
