@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
+using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
 using ElleLin.EFClasses;
@@ -125,7 +126,7 @@ namespace ElleLin
              SharedSQL objSharedSQL = new SharedSQL();
 
              // Any LeaveDetails row starting today with no UserID stops the whole run.
-             DataTable dtLeave = objSharedSQL.GetDetails("SELECT * from LeaveDetails where LeaveFrom='" + DateTime.Now.Date.ToString() + "'"+ " and UserID IS NULL" );
+             DataTable dtLeave = objSharedSQL.GetDetails("SELECT * from LeaveDetails where LeaveFrom='" + DateTime.Now.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'"+ " and UserID IS NULL" );
 
 
 
@@ -136,22 +137,22 @@ namespace ElleLin
                  // minus those on leave covering it, minus those already marked absent for it, so
                  // a second run adds no duplicates.
                  string QryAbsent = "INSERT INTO absentdetails" + System.Environment.NewLine +
-                               "SELECT        UserID, '" + DateTime.Now.Date.AddDays(-1).ToString() + "' AS Date " + System.Environment.NewLine +
+                               "SELECT        UserID, '" + DateTime.Now.Date.AddDays(-1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AS Date " + System.Environment.NewLine +
                            "FROM            Users " + System.Environment.NewLine +
                            "WHERE        (Status = 1) AND (RoleId IN (2, 3)) " + System.Environment.NewLine +
                            "Except" + System.Environment.NewLine +
-                           "SELECT        DailyTimesheet.Userid, '" + DateTime.Now.Date.AddDays(-1).ToString() + "' AS Date " + System.Environment.NewLine +
+                           "SELECT        DailyTimesheet.Userid, '" + DateTime.Now.Date.AddDays(-1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AS Date " + System.Environment.NewLine +
                            "FROM            DailyTimesheet INNER JOIN Users ON DailyTimesheet.Userid = Users.UserID " + System.Environment.NewLine +
-                           "WHERE        (CONVERT(date, DailyTimesheet.Date) = '" + DateTime.Now.Date.AddDays(-1).ToString()
+                           "WHERE        (CONVERT(date, DailyTimesheet.Date) = '" + DateTime.Now.Date.AddDays(-1).ToString("yyyyMMdd", CultureInfo.InvariantCulture)
                            + "') " + System.Environment.NewLine + "Except "
-                           + System.Environment.NewLine + "SELECT        LeaveDetails.Userid, '" + DateTime.Now.Date.AddDays(-1).ToString()
+                           + System.Environment.NewLine + "SELECT        LeaveDetails.Userid, '" + DateTime.Now.Date.AddDays(-1).ToString("yyyyMMdd", CultureInfo.InvariantCulture)
                            + "' AS Date " + System.Environment.NewLine + "FROM            LeaveDetails INNER JOIN " + System.Environment.NewLine
                            + "                          Users ON LeaveDetails.Userid = Users.UserID " + System.Environment.NewLine + "WHERE        ('"
-                           + DateTime.Now.Date.AddDays(-1).ToString() + "' BETWEEN LeaveDetails.LeaveFrom AND LeaveDetails.LeaveTo) " + System.Environment.NewLine
+                           + DateTime.Now.Date.AddDays(-1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' BETWEEN LeaveDetails.LeaveFrom AND LeaveDetails.LeaveTo) " + System.Environment.NewLine
                            + "Except" + System.Environment.NewLine + "SELECT        AbsentDetails.Userid, AbsentDetails.Date "
                            + System.Environment.NewLine + "FROM            AbsentDetails INNER JOIN " + System.Environment.NewLine
                            + "                         Users ON AbsentDetails.Userid = Users.UserID " + System.Environment.NewLine + "WHERE        (CONVERT(date, AbsentDetails.Date) = '"
-                           + DateTime.Now.Date.AddDays(-1).ToString() + "') " + System.Environment.NewLine + "Order by userid ";
+                           + DateTime.Now.Date.AddDays(-1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "') " + System.Environment.NewLine + "Order by userid ";
 
 
 
