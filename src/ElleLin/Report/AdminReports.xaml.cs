@@ -165,9 +165,11 @@ namespace ElleLin.Report
                 SQLQuery += " Notes, IsBillable, IsBilled, BillableStatus, Status, TeamId, TeamName, AdditionalCriteria, DescriptionName, 'SOLVERIO' as Client ";
                 SQLQuery += " FROM QBSKBDB.dbo.TimeTrackingReportView";
                 SQLQuery += " where (TxnDate between @FromDate and @ToDate) ";
-                // In the union branch only the employee filter is applied; selected class and
-                // customer lists add parameters but no matching condition.
+                // In the union branch each half applies the same class, employee and customer
+                // filters, sharing the same parameters.
+                SQLQuery = ClassCondition(SQLQuery);
                 SQLQuery = EmployeeAndCustomerCondtion(SQLQuery);
+                SQLQuery = CustomerCondition(SQLQuery);
                 // UNION, not UNION ALL, so identical rows from both halves collapse into one; the
                 // literal Client column keeps rows of different databases apart.
                 SQLQuery += " UNION ";
@@ -176,7 +178,9 @@ namespace ElleLin.Report
                 SQLQuery += " Notes, IsBillable, IsBilled, BillableStatus, Status, TeamId, TeamName, AdditionalCriteria, DescriptionName, 'RALDAREX' as Client ";
                 SQLQuery += " FROM QBBUSADB.dbo.TimeTrackingReportView";
                 SQLQuery += " where (TxnDate between @FromDate and @ToDate) ";
+                SQLQuery = ClassCondition(SQLQuery);
                 SQLQuery = EmployeeAndCustomerCondtion(SQLQuery);
+                SQLQuery = CustomerCondition(SQLQuery);
             }
 
             SqlConnection myConnection = new SqlConnection(connectionString);
