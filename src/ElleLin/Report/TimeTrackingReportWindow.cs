@@ -31,7 +31,10 @@ namespace ElleLin.Report
             // A fresh table is needed on every call because the columns are added again below, and
             // adding a duplicate column name to the old table would throw.
             dtTimeTracking = new DataTable();
-            Global.GlobalClient = "RALDAREXClient";
+            if (string.IsNullOrEmpty(Global.GlobalClient))
+            {
+                Global.GlobalClient = "RALDAREXClient";
+            }
             
             if (Global.GlobalClient == "SOLVERIOClient")
             {
