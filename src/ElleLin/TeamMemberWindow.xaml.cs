@@ -27,7 +27,7 @@ namespace ElleLin
         private void CombTeam_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {   
             // Value "0" marks the entry that opens the new-team window.
-            if (CombTeam.SelectedValue.ToString() == "0")
+            if (CombTeam.SelectedValue?.ToString() == "0")
             {
                 TeamWindow objTeam = new TeamWindow();
                 // Show is not modal; this handler returns before that window closes.
