@@ -426,7 +426,8 @@ namespace ElleLin
         #region Validation
         /// <summary>
         /// Collects every problem before showing a single message. A SelectedValue of "0" counts
-        /// the same as nothing selected, and the duration must be non-empty and not "00:00:00".
+        /// the same as nothing selected, and the duration must be non-empty, not "00:00:00", and at
+        /// least five characters long.
         /// </summary>
         public bool Validation()
         {
@@ -478,7 +479,7 @@ namespace ElleLin
                     msg += "Class Not Selected" + Environment.NewLine;
                 }
             }
-            if (txtDuration.Text.Trim() == "00:00:00" || txtDuration.Text.Trim() == string.Empty)
+            if (txtDuration.Text.Trim() == "00:00:00" || txtDuration.Text.Trim() == string.Empty || txtDuration.Text.Length < 5)
             {
                 flag = false;
                 msg += "Duration Should Not Empty" + Environment.NewLine;
