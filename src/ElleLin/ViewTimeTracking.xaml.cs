@@ -78,7 +78,7 @@ namespace ElleLin
                             TimeTrackingGrid.ItemsSource = timetrackingEnum;
                             if (TimeTrackingGrid.Items != null)
                             {
-                                if (TimeTrackingGrid.Items.Count > 1)
+                                if (TimeTrackingGrid.Items.Count > 0)
                                 {
                                     short Hours = 0, Minutes = 0;
                                     // A DataTable copy is built so CallSummary can filter rows
@@ -158,9 +158,10 @@ namespace ElleLin
                                     }
                                     if (Minutes.ToString().Length < 2)
                                     {
-                                        Minutes = Convert.ToInt16(Minutes * 10);
+                                        txtTotalTime.Text = Hours.ToString() + ":0" + Minutes.ToString();
                                     }
-                                    txtTotalTime.Text = Hours.ToString() + ":" + Minutes.ToString();
+                                    else
+                                        txtTotalTime.Text = Hours.ToString() + ":" + Minutes.ToString();
                                     CallSummary(dtTimeTracking);
                                 }
                             }
@@ -204,7 +205,7 @@ namespace ElleLin
                             TimeTrackingGrid.ItemsSource = timetrackingEnum;
                             if (TimeTrackingGrid.Items != null)
                             {
-                                if (TimeTrackingGrid.Items.Count > 1)
+                                if (TimeTrackingGrid.Items.Count > 0)
                                 {
                                     short Hours = 0, Minutes = 0;
                                     DataTable dtTimeTracking = new DataTable();
@@ -274,9 +275,10 @@ namespace ElleLin
                                     }
                                     if (Minutes.ToString().Length < 2)
                                     {
-                                        Minutes = Convert.ToInt16(Minutes * 10);
+                                        txtTotalTime.Text = Hours.ToString() + ":0" + Minutes.ToString();
                                     }
-                                    txtTotalTime.Text = Hours.ToString() + ":" + Minutes.ToString();
+                                    else
+                                        txtTotalTime.Text = Hours.ToString() + ":" + Minutes.ToString();
                                     CallSummary(dtTimeTracking);
                                 }
                             }
@@ -475,15 +477,6 @@ namespace ElleLin
                 Minutes = Convert.ToInt16(Minutes - 60);
                 Hours = Convert.ToInt16(Hours + 1);
             }            
-            // Character 3 is the first minute digit in the "HH:mm" form. A Duration shorter than
-            // four characters throws ArgumentOutOfRangeException here.
-            if (Duration.Substring(3, 1).ToString() != "0")
-            {
-                if (Minutes.ToString().Length == 1)
-                {
-                    Minutes = Convert.ToInt16(Minutes * 10);
-                }
-            }
             TimeConvertion[0] = Hours;
             TimeConvertion[1] = Minutes;
             return TimeConvertion;
@@ -553,6 +546,8 @@ namespace ElleLin
         /// </summary>
         private void TimeTrackingGrid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
+            if (e.EditAction == DataGridEditAction.Cancel)
+                return;
 
 
             // This is a detached carrier for TxnID, Duration and Notes only. It is never attached
