@@ -84,9 +84,10 @@ namespace ElleLin
             int i = 0;            
             int j = DateTime.DaysInMonth(D.Year,D.Month);
             DateTime dt1;
-            // This is today's day-of-month number, compared with i below whatever month is
-            // selected.
-            int day =(DateTime.Now.Day);
+            // This is the last day number that gets an absence lookup: every day of a past month,
+            // up to today in the current month, and none in a future month.
+            int day = (D.Year * 12 + D.Month < DateTime.Now.Year * 12 + DateTime.Now.Month) ? j
+                : (D.Year == DateTime.Now.Year && D.Month == DateTime.Now.Month ? DateTime.Now.Day : 0);
             
             // Six rows of seven cells give 42 slots, which covers 31 days. Each day below moves i
             // on by one and stops the loop once i passes the month length.
@@ -123,8 +124,8 @@ namespace ElleLin
                      // on the UI culture. Sundays never get an absence lookup.
                      if (dt1.DayOfWeek.ToString() != "Sunday")
                      {
-                         // Absence is only fetched for day numbers up to today's day number. This
-                         // avoids one database call per future day.
+                         // Absence is only fetched for days up to today. This avoids one database
+                         // call per future day.
                          if (i <= day)
                          {
                              dr["Day1Absent"] = objSharedSQL.GetAbsentDetails(dt1);
@@ -314,7 +315,7 @@ namespace ElleLin
                 // The range starts at the 1st of the current month.
                 var firstDayOfMonth = new DateTime(dtNow.Year, dtNow.Month, 1);
                 calendarDateRange.Start = firstDayOfMonth;
-                if (firstDayOfMonth.Day > 1)
+                if (dtNow.AddDays(-2) >= firstDayOfMonth)
                 {
                     calendarDateRange.End = System.DateTime.Now.AddDays(-2);
                     dtpFrom.BlackoutDates.Add(calendarDateRange);
