@@ -125,7 +125,7 @@ namespace ElleLin
         /// Every setter here assigns only when the value differs. For strings != compares contents,
         /// so assigning an equal string leaves the field as it is.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
         public string TxnID
         {
             get
@@ -230,11 +230,10 @@ namespace ElleLin
         }
         
         /// <summary>
-        /// This is the only column marked IsPrimaryKey. The DataContext matches rows for updates
-        /// and deletes by this value alone, and entities with the same value resolve to one cached
-        /// object.
+        /// Many checks can be drawn on one account, so this column is not part of the key. The
+        /// DataContext matches rows for updates and deletes by TxnID, which is marked IsPrimaryKey.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AccountRef_ListID", DbType="NVarChar(255)", IsPrimaryKey=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AccountRef_ListID", DbType="NVarChar(255)")]
         public string AccountRef_ListID
         {
             get
