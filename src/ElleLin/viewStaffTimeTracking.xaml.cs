@@ -98,6 +98,8 @@ namespace ElleLin
        
         private void TimeTrackingGrid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
+            if (e.EditAction == DataGridEditAction.Cancel)
+                return;
             timetracking objtimetracking = new timetracking();
             // Columns are read by position (0 = Txn ID, 8 = Duration, 10 = Notes), so reordering
             // the XAML columns breaks this.
@@ -665,11 +667,9 @@ namespace ElleLin
 
                             if (TimeTrackingGrid.Items != null)
                             {
-                                // With exactly one record, the table and totals are not built.
-                                // dtTimeTracking stays a new table with no columns, so export
-                                // reports no data and the summary labels keep the values set by
-                                // ResetGridComponents.
-                                if (TimeTrackingGrid.Items.Count > 1)
+                                // The table and totals are built for every report that returns
+                                // records.
+                                if (TimeTrackingGrid.Items.Count > 0)
                                 {
                                     int k = 0;
                                     int m = 0;
@@ -824,8 +824,8 @@ namespace ElleLin
                         }
                         if (timetracking.Count() > 0)
                         {
-                            // This overload catches every exception and discards it, so a failed
-                            // query leaves the reset labels with no message to the user.
+                            // This overload shows the message of any exception, as the overload
+                            // for all employees does.
                             if (dtTimeTracking != null)
                             dtTimeTracking = new DataTable();
 
@@ -834,7 +834,7 @@ namespace ElleLin
 
                             if (TimeTrackingGrid.Items != null)
                             {
-                                if (TimeTrackingGrid.Items.Count > 1)
+                                if (TimeTrackingGrid.Items.Count > 0)
                                 {
                                     int k = 0;
                                     int m = 0;
@@ -932,6 +932,7 @@ namespace ElleLin
                 }
                 catch (Exception e)
                 {
+                    MessageBox.Show(e.Message);
                 }
             }
         }
@@ -1229,16 +1230,25 @@ namespace ElleLin
 
             objtimetracking.TxnID = tt.TxnID;
 
-            // SelectedValue.ToString() throws when customer, service item, class or employee has
-            // no selection. Team and payroll item are optional and are checked for null.
-            objtimetracking.CustomerRef_ListID = CombCustomer.SelectedValue.ToString();
-            objtimetracking.CustomerRef_FullName = CombCustomer.Text;
+            // SelectedValue.ToString() throws when employee has no selection. Customer, service
+            // item, class, team and payroll item are optional and are checked for null.
+            if (CombCustomer.SelectedValue != null)
+            {
+                objtimetracking.CustomerRef_ListID = CombCustomer.SelectedValue.ToString();
+                objtimetracking.CustomerRef_FullName = CombCustomer.Text;
+            }
 
-            objtimetracking.ItemServiceRef_ListID = CombServiceItem.SelectedValue.ToString();
-            objtimetracking.ItemServiceRef_FullName = CombServiceItem.Text;
+            if (CombServiceItem.SelectedValue != null)
+            {
+                objtimetracking.ItemServiceRef_ListID = CombServiceItem.SelectedValue.ToString();
+                objtimetracking.ItemServiceRef_FullName = CombServiceItem.Text;
+            }
 
-            objtimetracking.ClassRef_ListID = CombClass.SelectedValue.ToString();
-            objtimetracking.ClassRef_FullName = CombClass.Text;
+            if (CombClass.SelectedValue != null)
+            {
+                objtimetracking.ClassRef_ListID = CombClass.SelectedValue.ToString();
+                objtimetracking.ClassRef_FullName = CombClass.Text;
+            }
 
             objtimetracking.Notes = txtNotes.Text;
             objtimetracking.TxnDate = dtpTxnDate.SelectedDate.Value;
@@ -1296,6 +1306,11 @@ namespace ElleLin
 
                     objtimetracking.Duration = Duration;
                 }
+                if (!IsValidDuration(Duration))
+                {
+                    MessageBox.Show("Please Enter Valid Time format (HH:MM)", "Invalid Time", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    return;
+                }
             }
             else
             {
@@ -1310,9 +1325,8 @@ namespace ElleLin
                     return;
                 }
 
-                // The minutes check runs only for 5-character input, so "1:75" gets through and is
-                // saved as "1:75".
-                if (txtDuration.Text.Length == 5)
+                // Minutes of 60 or more are rejected, so "1:75" is not saved.
+                if (txtDuration.Text.Length >= 4)
                 {
                     if (Convert.ToInt32(txtDuration.Text.Substring(idx + 1, txtDuration.Text.Length - (idx + 1))) >= 60)
                     {
@@ -1349,9 +1363,18 @@ namespace ElleLin
             tt = null;
         }
 
+        internal static bool IsValidDuration(string duration)
+        {
+            int idx = duration.IndexOf(":");
+            int h, m;
+            if (idx <= 0 || !int.TryParse(duration.Substring(0, idx), out h) || !int.TryParse(duration.Substring(idx + 1), out m))
+                return false;
+            return h <= 24 && m < 60;
+        }
+
         private void btnExcelExport_Click(object sender, RoutedEventArgs e)
         {
-            // Only a table from a report of two or more rows has data here; with no rows the
+            // Only a table from a report with one or more rows has data here; with no rows the
             // export stops early.
             if ((dtTimeTracking.Rows.Count == 0)) //This line to avoid Excel Exception (That Excel Cann't save file because file format is wrong!!!
             {
