@@ -150,9 +150,10 @@ public class EstimateLine
 	}
 
 	/// <summary>
-	/// TxnID is the only member marked IsPrimaryKey, so LINQ to SQL uses it alone to tell rows
-	/// apart. Within one DataContext with tracking on, a second row carrying a TxnID that was
-	/// already read comes back as the same cached object, with the values of the first row. Because
+	/// TxnID and EstimateLineTxnLineID are the members marked IsPrimaryKey, so LINQ to SQL uses them
+	/// together to tell rows apart. Within one DataContext with tracking on, a second row carrying a
+	/// TxnID and EstimateLineTxnLineID that were already read comes back as the same cached object,
+	/// with the values of the first row. Because
 	/// IsDbGenerated is not set, an insert must supply the value itself. Once an object is
 	/// attached, changing TxnID throws on submit, since LINQ to SQL does not let identity members
 	/// change.
@@ -1606,10 +1607,10 @@ public class EstimateLine
 		}
 	}
 	/// <summary>
-	/// This column is not part of the mapped key, so two rows that differ only here are treated as
-	/// the same object when they share a TxnID.
+	/// This column is part of the mapped key together with TxnID, so rows that share a TxnID but
+	/// differ here are kept as separate objects.
 	/// </summary>
-	[Column(Storage="_EstimateLineTxnLineID", DbType="NVarChar(255)")]
+	[Column(Storage="_EstimateLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 	public string EstimateLineTxnLineID
 	{
 		get
@@ -2122,7 +2123,7 @@ public class EstimateLine
 	}
 	/// <summary>
 	/// Despite its name, FQPrimaryKey is an ordinary column and takes no part in LINQ to SQL
-	/// identity. TxnID is the only mapped key.
+	/// identity. TxnID and EstimateLineTxnLineID form the mapped key.
 	/// </summary>
 	[Column(Storage="_FQPrimaryKey", DbType="NVarChar(255)")]
 	public string FQPrimaryKey
