@@ -11,9 +11,8 @@ public class ItemSalesTaxGroupLine
 {
 
     /// <summary>
-    /// Sole primary key for this mapping, so LINQ to SQL identity tracking treats two rows with the
-    /// same ListID in one DataContext as one object. A group with several lines that share a ListID
-    /// would collapse to the first row read.
+    /// Primary key together with ItemSalesTaxSeqNo, so LINQ to SQL identity tracking keeps each line
+    /// of a group that shares one ListID as its own object in a DataContext.
     /// </summary>
     private string _ListID;
 
@@ -185,7 +184,7 @@ public class ItemSalesTaxGroupLine
         }
     }
 
-    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ItemSalesTaxSeqNo", DbType = "NVarChar(255)")]
+    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ItemSalesTaxSeqNo", DbType = "NVarChar(255)", IsPrimaryKey = true)]
     public string ItemSalesTaxSeqNo
     {
         get
