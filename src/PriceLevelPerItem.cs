@@ -68,8 +68,8 @@ public class PriceLevelPerItem
 
 
 	/// <summary>
-	/// ListID is the only key LINQ to SQL sees. It uses ListID to match rows on update and delete,
-	/// and within one DataContext, rows with the same ListID resolve to one object.
+	/// ListID and PriceLevelPerItemSeqNo together form the key LINQ to SQL sees. It uses both to match
+	/// rows on update and delete, and within one DataContext, rows with the same pair resolve to one object.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 	public string ListID
@@ -208,7 +208,7 @@ public class PriceLevelPerItem
 	/// <summary>
 	/// The sequence number is text, so "10" sorts before "9" in SQL.
 	/// </summary>
-	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceLevelPerItemSeqNo", DbType="NVarChar(255)")]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceLevelPerItemSeqNo", DbType="NVarChar(255)", IsPrimaryKey=true)]
 	public string PriceLevelPerItemSeqNo
 	{
 		get
