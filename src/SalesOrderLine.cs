@@ -165,10 +165,10 @@ public class SalesOrderLine {
     private string _CustomFieldSpousesName;
     
     /// <summary>
-    /// TxnID is the only member marked IsPrimaryKey, so LINQ to SQL identifies a row by TxnID
-    /// alone. Its identity cache, the WHERE clause of UPDATE and DELETE, and the duplicate check on
-    /// insert all use only this value. Inside one DataContext, two rows with the same TxnID come
-    /// back as one object holding the values of whichever row was read first. Do not change TxnID
+    /// TxnID and SalesOrderLineTxnLineID are the members marked IsPrimaryKey, so LINQ to SQL
+    /// identifies a row by the pair. Its identity cache, the WHERE clause of UPDATE and DELETE, and
+    /// the duplicate check on insert all use these two values. Inside one DataContext, two rows with
+    /// the same pair come back as one object holding the values of whichever row was read first. Do not change TxnID
     /// on an object the context already tracks. SubmitChanges throws InvalidOperationException when
     /// a member that defines identity changes after load.
     /// </summary>
@@ -1351,7 +1351,7 @@ public class SalesOrderLine {
         }
     }
     
-    [global::System.Data.Linq.Mapping.Column(Storage="_SalesOrderLineTxnLineID", DbType="NVarChar(255)")]
+    [global::System.Data.Linq.Mapping.Column(Storage="_SalesOrderLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
     public string SalesOrderLineTxnLineID {
         get {
             return this._SalesOrderLineTxnLineID;
@@ -1783,7 +1783,7 @@ public class SalesOrderLine {
     
     /// <summary>
     /// This is an ordinary column with no IsPrimaryKey. LINQ to SQL ignores it for identity,
-    /// updates and deletes, which key only on TxnID. The same holds for SalesOrderLineTxnLineID and
+    /// updates and deletes, which key only on TxnID and SalesOrderLineTxnLineID. The same holds for
     /// FQTxnLinkKey.
     /// </summary>
     [global::System.Data.Linq.Mapping.Column(Storage="_FQPrimaryKey", DbType="NVarChar(255)")]
@@ -2009,7 +2009,7 @@ public class SalesOrderLine {
     /// <summary>
     /// LINQ to SQL needs this public parameterless constructor to build objects for query results.
     /// It then fills the backing fields named in Storage, so the setters do not run on load. A new
-    /// instance starts with every member null, TxnID included. Set TxnID before InsertOnSubmit: the
+    /// instance starts with every member null, TxnID included. Set TxnID and SalesOrderLineTxnLineID before InsertOnSubmit: the
     /// context tracks new objects by key, and adding a second object whose key is already tracked
     /// throws DuplicateKeyException.
     /// </summary>
