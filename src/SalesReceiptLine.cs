@@ -235,9 +235,10 @@ public class SalesReceiptLine
     }
 
     /// <summary>
-    /// TxnID is the only key LINQ to SQL knows for this type, and every update and delete finds its
-    /// row by this value. Within one DataContext, rows that share a TxnID map to a single cached
-    /// object. A later row whose TxnID is already loaded comes back as that first object, carrying
+    /// TxnID and SalesReceiptLineTxnLineID together form the key LINQ to SQL knows for this type,
+    /// and every update and delete finds its row by that pair. Within one DataContext, rows that
+    /// share both values map to a single cached object. A later row whose pair of values is
+    /// already loaded comes back as that first object, carrying
     /// the first object's values, not the later row's. LINQ to SQL also refuses to submit a changed
     /// key on a tracked object, so a row cannot be moved to another TxnID through this property.
     /// </summary>
@@ -1095,10 +1096,10 @@ public class SalesReceiptLine
     }
 
     /// <summary>
-    /// SalesReceiptLineTxnLineID is not part of the mapped key. It does not keep apart two rows
+    /// SalesReceiptLineTxnLineID is part of the mapped key together with TxnID. It keeps apart rows
     /// that share a TxnID in the DataContext's identity cache.
     /// </summary>
-    [Column(Storage = "_SalesReceiptLineTxnLineID", DbType = "NVarChar(255)")]
+    [Column(Storage = "_SalesReceiptLineTxnLineID", DbType = "NVarChar(255)", IsPrimaryKey = true)]
     public string SalesReceiptLineTxnLineID
     {
         get { return this._SalesReceiptLineTxnLineID; }
@@ -1366,7 +1367,7 @@ public class SalesReceiptLine
     }
 
     /// <summary>
-    /// This is an ordinary column despite its name. Only TxnID is mapped as the key, so
+    /// This is an ordinary column despite its name. Only TxnID and SalesReceiptLineTxnLineID are mapped as the key, so
     /// FQPrimaryKey plays no part in identity caching, updates or deletes.
     /// </summary>
     [Column(Storage = "_FQPrimaryKey", DbType = "NVarChar(255)")]
