@@ -96,9 +96,8 @@ public partial class SalesTaxPaymentCheckLine
 	}
 
 	/// <summary>
-	/// TxnID is the only key column. Within one DataContext, the identity cache treats two rows
-	/// with the same TxnID as the same object, and the per-line columns do not take part in
-	/// identity.
+	/// TxnID and SalesTaxPaymentCheckLineTxnLineID together form the key. Within one DataContext,
+	/// the identity cache treats two rows with the same TxnID and line ID as the same object.
 	/// </summary>
 	[Column(Storage = "_TxnID", DbType = "NVarChar(255)", IsPrimaryKey = true)]
 	public string TxnID
@@ -656,9 +655,9 @@ public partial class SalesTaxPaymentCheckLine
 	}
 
 	/// <summary>
-	/// Identifies the line within the check. It is not part of the mapped primary key.
+	/// Identifies the line within the check. It is part of the mapped primary key, with TxnID.
 	/// </summary>
-	[Column(Storage = "_SalesTaxPaymentCheckLineTxnLineID", DbType = "NVarChar(255)")]
+	[Column(Storage = "_SalesTaxPaymentCheckLineTxnLineID", DbType = "NVarChar(255)", IsPrimaryKey = true)]
 	public string SalesTaxPaymentCheckLineTxnLineID
 	{
 		get
@@ -723,8 +722,8 @@ public partial class SalesTaxPaymentCheckLine
 	}
 
 	/// <summary>
-	/// Mapped as an ordinary column, not as a key. LINQ to SQL uses only TxnID for identity and
-	/// updates.
+	/// Mapped as an ordinary column, not as a key. LINQ to SQL uses TxnID and
+	/// SalesTaxPaymentCheckLineTxnLineID for identity and updates.
 	/// </summary>
 	[Column(Storage = "_FQPrimaryKey", DbType = "NVarChar(255)")]
 	public string FQPrimaryKey
