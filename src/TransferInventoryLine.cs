@@ -67,8 +67,9 @@ public class TransferInventoryLine
     }
 
     /// <summary>
-    /// TxnID is the only key mapped on this table. Within one DataContext, rows that share a TxnID
-    /// resolve to the same cached object. Updates and deletes locate their row by TxnID alone.
+    /// TxnID and TransferInventoryLineTxnLineID together form the key mapped on this table. Within one
+    /// DataContext, rows that share both values resolve to the same cached object. Updates and deletes
+    /// locate their row by both values.
     /// </summary>
     [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_TxnID", DbType = "NVarChar(255)", IsPrimaryKey = true)]
     public string TxnID
@@ -308,7 +309,7 @@ public class TransferInventoryLine
         }
     }
 
-    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_TransferInventoryLineTxnLineID", DbType = "NVarChar(255)")]
+    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_TransferInventoryLineTxnLineID", DbType = "NVarChar(255)", IsPrimaryKey = true)]
     public string TransferInventoryLineTxnLineID
     {
         get
