@@ -79,9 +79,9 @@ namespace componentitemlinedetail{
         }
 
         /// <summary>
-        /// ItemRef_ListID is the only key column, so a DataContext tracks rows by this value alone.
-        /// Two rows with the same ItemRef_ListID resolve to one cached object within a single
-        /// context. Updates and deletes match rows by this value.
+        /// ItemRef_ListID, IDKEY and GroupIDKEY together form the key, so a DataContext tracks rows
+        /// by all three values. Two rows resolve to one cached object within a single context only
+        /// when all three match. Updates and deletes match rows by these values.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ItemRef_ListID", DbType = "NVarChar(255)", IsPrimaryKey = true)]
         public string ItemRef_ListID
@@ -583,10 +583,10 @@ namespace componentitemlinedetail{
         }
 
         /// <summary>
-        /// IDKEY and GroupIDKEY are plain columns, not keys in this mapping. Identity and updates
-        /// still depend only on ItemRef_ListID.
+        /// IDKEY and GroupIDKEY are key columns in this mapping, together with ItemRef_ListID.
+        /// Identity and updates depend on all three.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_IDKEY", DbType = "NVarChar(255)")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_IDKEY", DbType = "NVarChar(255)", IsPrimaryKey = true)]
         public string IDKEY
         {
             get
@@ -605,7 +605,7 @@ namespace componentitemlinedetail{
             }
         }
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_GroupIDKEY", DbType = "NVarChar(255)")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_GroupIDKEY", DbType = "NVarChar(255)", IsPrimaryKey = true)]
         public string GroupIDKEY
         {
             get
