@@ -55,10 +55,9 @@
     }
     
     /// <summary>
-    /// The key is only the component item's ListID. Two lines naming the same component, even under
-    /// different assemblies, therefore share one identity in a DataContext, and an update or delete
-    /// keyed this way reaches every row with that ListID. IDKEY and GroupIDKEY are not part of the
-    /// key.
+    /// The key is the component item's ListID together with IDKEY. Two lines naming the same
+    /// component under different assemblies therefore keep separate identities in a DataContext, and
+    /// an update or delete reaches only its own row. GroupIDKEY is not part of the key.
     /// </summary>
     [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemInventoryRef_ListID", DbType="VarChar(255)", IsPrimaryKey=true)]
     public string ItemInventoryRef_ListID
@@ -353,10 +352,10 @@
     }
     
     /// <summary>
-    /// IDKEY and GroupIDKEY are ordinary nullable columns with no association attribute. Any link
+    /// IDKEY is part of the key and GroupIDKEY is an ordinary nullable column; neither has an association attribute. Any link
     /// between a line and its parent assembly has to be joined by hand in queries.
     /// </summary>
-    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDKEY", DbType="VarChar(255)")]
+    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDKEY", DbType="VarChar(255)", IsPrimaryKey=true)]
     public string IDKEY
     {
     get
