@@ -12,9 +12,8 @@ public class itemsalestaxgrouplinedetail
 {
 
     /// <summary>
-    /// Declared primary key, although IDKEY and GroupIDKEY look like row identifiers. If the same
-    /// tax item appears in more than one group, identity tracking returns the first materialized
-    /// object for every such row.
+    /// Declared primary key together with GroupIDKEY, so a tax item that appears in more than one
+    /// group is tracked as a separate object for each group.
     /// </summary>
     private string _ItemSalesTaxRef_ListID;
 
@@ -360,7 +359,7 @@ public class itemsalestaxgrouplinedetail
         }
     }
 
-    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_GroupIDKEY", DbType = "VarChar(255)")]
+    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_GroupIDKEY", DbType = "VarChar(255)", IsPrimaryKey = true)]
     public string GroupIDKEY
     {
         get
