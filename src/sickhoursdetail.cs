@@ -34,10 +34,10 @@ public class sickhoursdetail
 	{
 	}
 	/// <summary>
-	/// HoursAvailable is the primary key, so changing the available hours changes the row's
-	/// identity. Two rows with the same value cannot both be tracked by one context.
+	/// HoursAvailable is an ordinary column; the row's identity is IDKEY, so rows may share
+	/// the same available hours and the value may be updated.
 	/// </summary>
-	[System.Data.Linq.Mapping.ColumnAttribute(Storage="_HoursAvailable", DbType="VarChar(255)", IsPrimaryKey=true)]
+	[System.Data.Linq.Mapping.ColumnAttribute(Storage="_HoursAvailable", DbType="VarChar(255)")]
 	public string HoursAvailable
 	{
 		get
@@ -156,7 +156,7 @@ public class sickhoursdetail
 		}
 	}
 	
-	[System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDKEY", DbType="VarChar(255)")]
+	[System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDKEY", DbType="VarChar(255)", IsPrimaryKey=true)]
 	public string IDKEY
 	{
 		get
