@@ -469,11 +469,16 @@ namespace ElleLin
                         duration = txtDuration.Text.Remove(index, (txtDuration.Text.Length - index));
                         objtimetracking.Duration = duration;
                     }
+                    if (!ViewStaffTimeTracking.IsValidDuration(duration))
+                    {
+                        MessageBox.Show("Please Enter Valid Time format (HH:MM)", "Invalid Time", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                        return 0;
+                    }
                 }
                 else
                 {
                     // A short entry must contain a colon. The hours part may not exceed 24, and at
-                    // exactly five characters the minutes must be below 60.
+                    // four or five characters the minutes must be below 60.
                     index = txtDuration.Text.LastIndexOf(":");
                     if (index == -1)
                     {
@@ -486,7 +491,7 @@ namespace ElleLin
                         MessageBox.Show("Hours Should not be greater then 24", "Invalid Hours", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                         return 0;
                     }
-                    if (txtDuration.Text.Length == 5)
+                    if (txtDuration.Text.Length >= 4)
                     {
                         if (Convert.ToInt32(txtDuration.Text.Substring(index + 1, txtDuration.Text.Length - (index + 1))) >= 60)
                         {
@@ -961,8 +966,7 @@ namespace ElleLin
         }
         private void dpDate_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
         {
-            DateTime date = dpDate.SelectedDate.Value;
-            lblTxnDate.Content = date.ToString("MM/dd/yyyy");
+            lblTxnDate.Content = dpDate.SelectedDate.HasValue ? dpDate.SelectedDate.Value.ToString("MM/dd/yyyy") : string.Empty;
         }
         private void btnReset_Click(object sender, RoutedEventArgs e)
         {
@@ -1222,6 +1226,11 @@ namespace ElleLin
                         duration = txtDuration.Text.Remove(index, (txtDuration.Text.Length - index));
                         objtimetrackingNew.Duration = duration;
                     }
+                    if (!ViewStaffTimeTracking.IsValidDuration(duration))
+                    {
+                        MessageBox.Show("Please Enter Valid Time format (HH:MM)", "Invalid Time", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                        return;
+                    }
                 }
                 else
                 {
@@ -1232,7 +1241,7 @@ namespace ElleLin
                         MessageBox.Show("Hours Should not be greater then 24", "Invalid Hours", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                         return;
                     }
-                    if (txtDuration.Text.Length == 5)
+                    if (txtDuration.Text.Length >= 4)
                     {
                         if (Convert.ToInt32(txtDuration.Text.Substring(index + 1, txtDuration.Text.Length - (index + 1))) >= 60)
                         {
@@ -1378,7 +1387,7 @@ namespace ElleLin
                             TimeTrackingGrid.ItemsSource = qry;
                             if (TimeTrackingGrid.Items != null)
                             {
-                                if (TimeTrackingGrid.Items.Count > 1)
+                                if (TimeTrackingGrid.Items.Count > 0)
                                 {
                                     int hrs = 0;
                                     int minus = 0;
@@ -1526,7 +1535,7 @@ namespace ElleLin
                             }
                             if (TimeTrackingGrid.Items != null)
                             {
-                                if (TimeTrackingGrid.Items.Count > 1)
+                                if (TimeTrackingGrid.Items.Count > 0)
                                 {
                                     dtTimeTracking = dtEmployee;
                                 }
@@ -1575,7 +1584,7 @@ namespace ElleLin
                             }
                             if (TimeTrackingGrid.Items != null)
                             {
-                                if (TimeTrackingGrid.Items.Count > 1)
+                                if (TimeTrackingGrid.Items.Count > 0)
                                 {
                                     dtTimeTracking.Columns.Add("TxnID", typeof(string));
                                     dtTimeTracking.Columns.Add("TimeCreated", typeof(string));
@@ -1764,6 +1773,8 @@ namespace ElleLin
         }
         private void TimeTrackingGrid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
+            if (e.EditAction == DataGridEditAction.Cancel)
+                return;
             timetracking objtimetracking = new timetracking();
             // Columns 0, 8 and 10 are TxnID, Duration and Notes. Only Duration and Notes are
             // editable; the editing cell is a TextBox while the others remain TextBlocks.
