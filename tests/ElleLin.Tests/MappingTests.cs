@@ -47,5 +47,18 @@ namespace ElleLin.Tests
                 Assert.False(context.GetTable(entity).IsReadOnly);
             }
         }
+
+        [Theory]
+        [InlineData(typeof(check), "TxnID")]
+        [InlineData(typeof(BeldaZa.vacationhoursdetail), "IDKEY")]
+        [InlineData(typeof(BillItemLine), "TxnID", "ItemGroupLineTxnLineID", "ItemLineTxnLineID")]
+        public void ImportedRowsAreTrackedByTheirOwnKey(Type entity, params string[] key)
+        {
+            using (DataContext context = new DataContext(LocalConnection))
+            {
+                var identity = context.Mapping.GetMetaType(entity).IdentityMembers;
+                Assert.Equal(key.OrderBy(k => k), identity.Select(m => m.Name).OrderBy(k => k));
+            }
+        }
     }
 }
