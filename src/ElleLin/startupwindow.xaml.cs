@@ -17,11 +17,11 @@ namespace ElleLin
      }
 
     /// <summary>
-    /// Interaction logic for Window1.xaml
+    /// Interaction logic for startupwindow.xaml
     /// </summary>
-    public partial class Window1 : Window
+    public partial class StartupWindow : Window
     {
-        public Window1()
+        public StartupWindow()
         {
             InitializeComponent();
         }
