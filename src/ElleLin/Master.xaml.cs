@@ -265,7 +265,7 @@ namespace ElleLin
 
         private void MyCalendar_Click(object sender, RoutedEventArgs e)
         {
-            Window2 obj = new Window2();
+            MyCalendarWindow obj = new MyCalendarWindow();
             obj.Show();
         }
 

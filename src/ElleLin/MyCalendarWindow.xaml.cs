@@ -8,13 +8,13 @@ using System.Windows;
 namespace ElleLin
 {
     /// <summary>
-    /// Interaction logic for Window2.xaml
+    /// Interaction logic for MyCalendarWindow.xaml
     /// </summary>
-    public partial class Window2 : Window
+    public partial class MyCalendarWindow : Window
     {
         SharedSQL objSharedSQL = new SharedSQL();
       
-        public Window2()
+        public MyCalendarWindow()
         {
             InitializeComponent();
             Build();            
