@@ -8,10 +8,10 @@ using Microsoft.Reporting.WinForms;
 
 namespace ElleLin
 {
-    public partial class DailyTimesheet1 : Page
+    public partial class DailyTimesheetCalendar : Page
     {
         EFClasses.SharedSQL objSharedSQL = new EFClasses.SharedSQL();
-        public DailyTimesheet1()
+        public DailyTimesheetCalendar()
         {
             InitializeComponent();
             // Loads once in the constructor for the signed-in user; the grid does not refresh
