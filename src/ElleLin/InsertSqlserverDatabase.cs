@@ -32,19 +32,11 @@ namespace ElleLin
         static string pwd;
         static string Path;
         SqlTableDescription qbtable = new SqlTableDescription();
-        /// <summary>
-        /// Holds the one long-lived context. The methods each create and drop their own
-        /// context.
-        /// </summary>
-        SqlConnectionInsert idb = null;
         public InsertSqlserverDatabase()
         {
-            // LoginString is static, so this value is shared by every SqlConnectionInsert. It is
-            // assigned before idb is created below, and each new instance of this class assigns it
-            // again from databaseInfo.
+            // LoginString is static, so this value is shared by every SqlConnectionInsert. Each
+            // new instance of this class assigns it again from databaseInfo.
             SqlConnectionInsert.LoginString = "database= " + databaseInfo.DBName + " ;server= " + databaseInfo.SQLName + ";Persist Security Info=True;User Id=" + databaseInfo.UID + ";Password=" + databaseInfo.PASSWD + ";";
-            // This instance context lives as long as this object does.
-            idb = new SqlConnectionInsert();
         }
 
         //To Insert Account Details 
@@ -112,8 +104,8 @@ namespace ElleLin
         //To Insert Bill Detail
         public void InsertBill(bill bill)
         {
-            // This local idb hides the instance field of the same name, so each bill goes
-            // through its own context and a failed bill is not left pending for later calls.
+            // Each bill goes through its own context, so a failed bill is not left pending for
+            // later calls.
             SqlConnectionInsert idb = new SqlConnectionInsert();
             idb.bill.InsertOnSubmit(bill);
             idb.SubmitChanges();
@@ -122,8 +114,7 @@ namespace ElleLin
         //To Insert Bill Item Lien
         public void InsertBillItemLien(BillItemLine billItemLine)
         {
-            // This local idb hides the instance field of the same name, so each bill item line
-            // goes through its own context.
+            // Each bill item line goes through its own context.
             SqlConnectionInsert idb = new SqlConnectionInsert();
             idb.billItemLine.InsertOnSubmit(billItemLine);
             idb.SubmitChanges();
