@@ -104,9 +104,9 @@ public class DepositLine
 	}
 
 	/// <summary>
-	/// TxnID is the only member marked IsPrimaryKey. LINQ to SQL uses it alone for identity
-	/// tracking and for locating the row on update or delete. While the DataContext tracks objects,
-	/// rows with the same TxnID resolve to the same instance.
+	/// TxnID and DepositLineTxnLineID are the members marked IsPrimaryKey. LINQ to SQL uses them
+	/// for identity tracking and for locating the row on update or delete, so each line of a
+	/// deposit resolves to its own instance.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 	public string TxnID
@@ -496,7 +496,7 @@ public class DepositLine
 		}
 	}
 
-	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DepositLineTxnLineID", DbType="NVarChar(255)")]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DepositLineTxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 	public string DepositLineTxnLineID
 	{
 		get
@@ -742,7 +742,7 @@ public class DepositLine
 
 	/// <summary>
 	/// Despite its name, this member is not marked IsPrimaryKey. LINQ to SQL treats it as an
-	/// ordinary column, and TxnID remains the key.
+	/// ordinary column, and TxnID and DepositLineTxnLineID remain the key.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FQPrimaryKey", DbType="NVarChar(255)")]
 	public string FQPrimaryKey

@@ -95,7 +95,7 @@ public class depositlinedetail
 		}
 	}
 
-	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)")]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 	public string TxnID
 	{
 		get
@@ -111,7 +111,7 @@ public class depositlinedetail
 		}
 	}
 
-	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnLineID", DbType="NVarChar(255)")]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TxnLineID", DbType="NVarChar(255)", IsPrimaryKey=true)]
 	public string TxnLineID
 	{
 		get
@@ -144,11 +144,10 @@ public class depositlinedetail
 	}
 
 	/// <summary>
-	/// EntityRef_ListID is the only key member, not TxnID or TxnLineID. LINQ to SQL tracks identity
-	/// and finds rows for update by this value alone. While the DataContext tracks objects, rows
-	/// sharing an EntityRef_ListID come back as one instance.
+	/// EntityRef_ListID is not a key member; TxnID and TxnLineID are. One entity can stand on many
+	/// deposit lines, and each line is tracked and found for update as its own row.
 	/// </summary>
-	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EntityRef_ListID", DbType="NVarChar(255)", IsPrimaryKey=true)]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EntityRef_ListID", DbType="NVarChar(255)")]
 	public string EntityRef_ListID
 	{
 		get
@@ -588,7 +587,7 @@ public class depositlinedetail
 
 	/// <summary>
 	/// IDKEY is not marked IsPrimaryKey. LINQ to SQL treats it as an ordinary column, and
-	/// EntityRef_ListID remains the key.
+	/// TxnID and TxnLineID remain the key.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IDKEY", DbType="NVarChar(255)")]
 	public string IDKEY

@@ -568,6 +568,7 @@ namespace ElleLin
             catch (Exception exp)
             {
                 MessageBox.Show("Assign Block Error " + exp.Message);
+                return 0;
             }
             try
             {
@@ -983,10 +984,9 @@ namespace ElleLin
             int dotindex = duration.IndexOf(".");
             if (dotindex > 0 && dotindex < 3)
             {
-                if (dotindex > 0 && dotindex < 3)
+                if (double.TryParse(duration.Substring(0, dotindex), out double dubhrs) && double.TryParse(duration.Substring(dotindex, (duration.Length - dotindex)), out double dubTminutes))
                 {
-                    double dubhrs = Convert.ToDouble(duration.Substring(0, dotindex));
-                    double dubTminutes = Convert.ToDouble(duration.Substring(dotindex, (duration.Length - dotindex))) * 60;
+                    dubTminutes *= 60;
                     if (dubTminutes > 60)
                     {
                         dubTminutes -= 60;
@@ -2863,7 +2863,7 @@ namespace ElleLin
         {
             // Hour 12 is taken as PM and every other hour as AM. A 1-11 PM time must be corrected
             // by hand in the meridian box.
-            if (Convert.ToInt32(InHH.Text) == 12)
+            if (int.TryParse(InHH.Text, out int hour) && hour == 12)
             {
                 CombInMeradian.Text = "PM";
             }
@@ -2880,7 +2880,7 @@ namespace ElleLin
         }
         private void OutHH_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (Convert.ToInt32(OutHH.Text) == 12)
+            if (int.TryParse(OutHH.Text, out int hour) && hour == 12)
             {
                 CombOutMeradian.Text = "PM";
             }

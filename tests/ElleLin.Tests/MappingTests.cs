@@ -52,6 +52,8 @@ namespace ElleLin.Tests
         [InlineData(typeof(check), "TxnID")]
         [InlineData(typeof(BeldaZa.vacationhoursdetail), "IDKEY")]
         [InlineData(typeof(BillItemLine), "TxnID", "ItemGroupLineTxnLineID", "ItemLineTxnLineID")]
+        [InlineData(typeof(depositlinedetail), "TxnID", "TxnLineID")]
+        [InlineData(typeof(DepositLine), "TxnID", "DepositLineTxnLineID")]
         public void ImportedRowsAreTrackedByTheirOwnKey(Type entity, params string[] key)
         {
             using (DataContext context = new DataContext(LocalConnection))
